@@ -19,7 +19,7 @@ namespace ASP {
     using System.Web.Services.Description;
     using System.Drawing;
     
-    public partial class coemod_examstaffmaster_aspx : global::examstaffmaster, System.Web.IHttpHandler {
+    public partial class coemod_examstaffmaster_aspx : global::examstaffmaster, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         #pragma warning disable 1998
         
@@ -656,14 +656,6 @@ namespace __ASP {
     internal class FastObjectFactory_app_web_jdxg3ie5 {
 
         private FastObjectFactory_app_web_jdxg3ie5() {
-        }
-
-        private static object Create_ASP_coemod_exam_markconvertion_aspx() {
-            return new global::ASP.coemod_exam_markconvertion_aspx();
-        }
-
-        private static object Create_ASP_coemod_revaluation_request_aspx() {
-            return new global::ASP.coemod_revaluation_request_aspx();
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using AjaxControlToolkit;
@@ -369,8 +370,7 @@ namespace ASP
             AutoCompleteExtender2.Enabled = true;
             AutoCompleteExtender2.EnableCaching = true;
             AutoCompleteExtender2.CompletionSetCount = 12;
-            // The service method name must match a page method. "GetCity12" is not one of the
-            // WebMethods shown in the page class.
+            // The service method name must match a page method: GetCity12 of the page class.
             AutoCompleteExtender2.ServiceMethod = "GetCity12";
             AutoCompleteExtender2.TargetControlID = "txtissueper";
             AutoCompleteExtender2.CompletionListCssClass = "autocomplete_completionListElement";

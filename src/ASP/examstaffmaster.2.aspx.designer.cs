@@ -5,7 +5,6 @@ using System.Web.UI;
 
 namespace ASP
 {
-	[global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class coemod_examstaffmaster_aspx : global::examstaffmaster, System.Web.IHttpHandler
 	{
         [DebuggerNonUserCode()]

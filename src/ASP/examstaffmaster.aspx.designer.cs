@@ -156,6 +156,8 @@ namespace ASP {
 
 #line default
 #line hidden
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlfromexp_SelectedIndexChanged);
             return @__ctrl;
         }
 
