@@ -34,20 +34,21 @@ namespace ExamStaffMaster.Tests
                 File.Move(Database + ".kept", Database);
         }
 
-        public static void Sql(string sql)
+        public static string Sql(string sql)
         {
-            Run("sqlite3 '" + Database + "' \"" + sql + "\"");
+            return Run("sqlite3 '" + Database + "' \"" + sql + "\"").Trim();
         }
 
-        static void Run(string command)
+        static string Run(string command)
         {
             var info = new ProcessStartInfo("bash", "-c \"" + command.Replace("\"", "\\\"") + "\"") { WorkingDirectory = Root, UseShellExecute = false, RedirectStandardOutput = true };
             using (Process process = Process.Start(info))
             {
-                process.StandardOutput.ReadToEnd();
+                string output = process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
                 if (process.ExitCode != 0)
                     throw new InvalidOperationException(command + " exited with " + process.ExitCode);
+                return output;
             }
         }
 

@@ -15,3 +15,10 @@ insert into staffmaster (staff_code, staff_name, title, gender, dept_code, desig
     ('S002', 'Babu', 'MR', 'MALE', 'D2', 'Lecturer', 'Non Teaching', 'tget', 'Madurai', '2 Lake View', '2015', '13');
 insert into ExamStaffMaster (staff_code, staff_name, title, stream, emp_type, dept, gender, designation, institution, city, college_code)
     values ('E001', 'Chitra', 'DR', 'Arts', '1', 'Physics', 'FEMALE', 'Professor', 'IIT', 'Chennai', '13');
+insert into Degree values ('45', 'B.E', 'Computer Science', '13'), ('46', 'B.E', 'Mechanical', '13'), ('50', 'M.E', 'Structural', '13');
+insert into Registration values ('R1', '1001', 'Arun', 2024, '45', 3, 'A', '13'), ('R2', '1002', 'Bala', 2024, '45', 3, 'A', '13'), ('R3', '1003', 'Cheran', 2024, '46', 3, '', '13'),
+    ('R4', '1004', 'Deepa', 2023, '50', 1, '', '13');
+insert into subject values (1, 'CS301', 'Data Structures', '45', 3, 'Theory', 75), (2, 'CS302', 'Programming Lab', '45', 3, 'Practical', 50), (3, 'CS303', 'Algorithms', '45', 3, 'Theory', 60),
+    (4, 'ME301', 'Mechanics', '46', 3, 'Theory', 75), (5, 'ST101', 'Concrete', '50', 1, 'Theory', 100);
+insert into mark_entry values ('R1', 1, 11, 2025, 80, 100, null), ('R1', 3, 11, 2025, 45, 100, null), ('R2', 1, 11, 2025, 67, 100, null), ('R2', 3, 11, 2025, 90, 100, null),
+    ('R1', 2, 11, 2025, 90, 100, null), ('R3', 4, 4, 2026, 50, 100, null), ('R4', 5, 5, 2024, 70, 100, null);

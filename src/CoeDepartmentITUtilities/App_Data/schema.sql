@@ -18,3 +18,9 @@ create table ExamStaffMaster (staff_code varchar(50) primary key, staff_name var
     gender varchar(10), designation varchar(100), institution varchar(200), university varchar(200), career_year varchar(10), join_year varchar(10), exp_years varchar(10),
     address1 varchar(200), address2 varchar(200), address3 varchar(200), phone varchar(20), mobile varchar(20), city varchar(100), email varchar(100), pincode varchar(10),
     scheme varchar(50), fnan varchar(10), ta varchar(10), da varchar(10), settings varchar(500), valuations varchar(500), invigilation int, scrap int, college_code varchar(10));
+-- Mark conversion: degrees and branches, students, subjects and the marks entered out of each paper's maximum.
+create table Degree (Degree_Code varchar(10) primary key, Course_Name varchar(50), Dept_Name varchar(100), college_code varchar(10));
+create table Registration (Roll_No varchar(20) primary key, Reg_No varchar(20), Stud_Name varchar(100), Batch_Year int, degree_code varchar(10), Current_Semester int,
+    Sections varchar(5), college_code varchar(10));
+create table subject (subject_no integer primary key, subject_code varchar(20), subject_name varchar(100), degree_code varchar(10), semester int, subject_type varchar(20), max_total int);
+create table mark_entry (roll_no varchar(20), subject_no int, exam_month int, exam_year int, marks_obtained int, paper_max int, converted_mark int);
