@@ -274,15 +274,11 @@ public partial class examstaffmaster : System.Web.UI.Page
 
     protected void ddlstreamview_SelectedIndexChanged(object sender, EventArgs e)
     {
-        lblalerterr.Visible = false;
-        chkdate.Checked = false;
-        chkemptype.Checked = false;
-        chkstaffname.Checked = false;
+        clear();
         examdate = "";
         spreaddiv.Visible = false;
         txttype.Enabled = ddlstreamview.SelectedItem.Text.Trim().ToLower() != "tget";
         lblerrormessage.Text = "";
-        FpSpread2.Visible = false;
     }
 
     //Exam session lists
