@@ -17,9 +17,12 @@ namespace ExamStaffMaster.Tests
         [Fact]
         public void WrongPasswordStaysOnLoginWithMessage()
         {
-            Browser browser = Browser.LoggedIn("admin", "wrong", "/login.aspx");
+            var browser = new Browser();
+            browser.Get("/login.aspx");
             browser.Post(null, new Dictionary<string, string> { { "txtusercode", "admin" }, { "txtpassword", "wrong" }, { "btnlogin", "Login" } });
             Assert.Contains("Invalid User Code or Password", browser.Html);
+            browser.Get(Browser.Staff);
+            Assert.EndsWith("/login.aspx", browser.Location.AbsolutePath);
         }
 
         [Fact]
