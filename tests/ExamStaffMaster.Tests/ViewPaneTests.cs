@@ -91,6 +91,10 @@ namespace ExamStaffMaster.Tests
             Assert.Equal("Session(1)", browser.Value("txttoexp"));
             Assert.True(browser.Checked("cbltoexp$0"));
             Assert.False(browser.Checked("cbltoexp$1"));
+
+            browser.Choose("ddlfromexp", "3");
+            Assert.Equal("------Select------", browser.Value("txtinstfdate"));
+            Assert.False(browser.Checked("cblinstfdate$1"));
         }
 
         [Fact]
@@ -119,6 +123,8 @@ namespace ExamStaffMaster.Tests
             browser.Tick("chkstaffname");
             Assert.Equal(new[] { "Anitha" }, browser.Items("cblstaffname"));
             Assert.Equal("Staff Name(1)", browser.Value("txtstaffname"));
+            browser.Click("btnpopempclose");
+            Assert.DoesNotContain("ctl00_MainContent_popemp", browser.Html);
         }
     }
 }
