@@ -125,25 +125,27 @@ public partial class examstaffmaster : System.Web.UI.Page
             ddldate.DataBind();
             Label9.Visible = true;
             ddldate.Visible = true;
-            ViewState["date"] = Convert.ToString(ddldate.SelectedValue).Trim();
-            DataSet dsd = new DataSet();
-            string qry = "select distinct Exam_Session from Exam_Time_Table where Exam_Date='" + Convert.ToString(ddldate.SelectedValue).Trim().Replace("'", "''") + "'";
-            dsd = d2.select_method_wo_parameter(qry, "text");
-            if (dsd.Tables.Count > 0 && dsd.Tables[0].Rows.Count > 0)
-            {
-                Label10.Visible = true;
-                ddlsession.Visible = true;
-                ddlsession.DataSource = dsd;
-                ddlsession.DataTextField = "Exam_Session";
-                ddlsession.DataValueField = "Exam_Session";
-                ddlsession.DataBind();
-                ddlsession.Items.Insert(0, "ALL");
-            }
+            examdate_selectedindexchange(ddldate, EventArgs.Empty);
         }
     }
 
+    //Exam Date change: the sessions of the chosen date
     protected void examdate_selectedindexchange(object sender, EventArgs e)
     {
+        ViewState["date"] = Convert.ToString(ddldate.SelectedValue).Trim();
+        DataSet dsd = new DataSet();
+        string qry = "select distinct Exam_Session from Exam_Time_Table where Exam_Date='" + Convert.ToString(ddldate.SelectedValue).Trim().Replace("'", "''") + "'";
+        dsd = d2.select_method_wo_parameter(qry, "text");
+        if (dsd.Tables.Count > 0 && dsd.Tables[0].Rows.Count > 0)
+        {
+            Label10.Visible = true;
+            ddlsession.Visible = true;
+            ddlsession.DataSource = dsd;
+            ddlsession.DataTextField = "Exam_Session";
+            ddlsession.DataValueField = "Exam_Session";
+            ddlsession.DataBind();
+            ddlsession.Items.Insert(0, "ALL");
+        }
     }
     protected void ddlsession_selectedindexchange(object sender, EventArgs e)
     {

@@ -5,7 +5,6 @@
 
 public partial class examstaffmaster {
     
-    protected global::System.Web.UI.WebControls.ListItem __ctrl;
     protected global::AjaxControlToolkit.Accordion Accordion1;
     protected global::AjaxControlToolkit.AccordionPane AccordionPane1;
     protected global::AjaxControlToolkit.AccordionPane AccordionPane2;

@@ -1743,7 +1743,7 @@ namespace ASP {
             @__tmp2[0] = "Book Antiqua";
             @__ctrl.Font.Names = @__tmp2;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlstaffstream_SelectedIndexChanged);
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.btnstaff_Click);
             return @__ctrl;
         }
         

@@ -404,8 +404,6 @@ namespace ASP {
             // afternoon, both. With no item marked selected, the first item, "F.N", is the default
             // selection.
             this.__BuildControl__control10(@__ctrl.Items);
-            @__ctrl.AutoPostBack = true;
-            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlsession_selectedindexchange);
             return @__ctrl;
         }
         

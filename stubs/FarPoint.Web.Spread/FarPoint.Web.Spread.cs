@@ -45,8 +45,6 @@ namespace FarPoint.Web.Spread
     public class Cell
     {
         public string Text { get; set; }
-        public object Value { get; set; }
-        public object Tag { get; set; }
         public ButtonCellType CellType { get; set; }
     }
 
@@ -112,8 +110,7 @@ namespace FarPoint.Web.Spread
                 for (int c = 0; c < ColumnCount; c++)
                 {
                     Cell cell = GetCell(r, c);
-                    data.Add(new object[] { cell.Text, cell.Value == null ? null : Convert.ToString(cell.Value), cell.Tag == null ? null : Convert.ToString(cell.Tag),
-                        cell.CellType == null ? null : cell.CellType.CommandName, cell.CellType == null ? null : cell.CellType.Text });
+                    data.Add(new object[] { cell.Text, cell.CellType == null ? null : cell.CellType.CommandName, cell.CellType == null ? null : cell.CellType.Text });
                 }
             return data.ToArray();
         }
@@ -133,10 +130,8 @@ namespace FarPoint.Web.Spread
                     object[] saved = (object[])data[i++];
                     Cell cell = GetCell(r, c);
                     cell.Text = (string)saved[0];
-                    cell.Value = saved[1];
-                    cell.Tag = saved[2];
-                    if (saved[3] != null)
-                        cell.CellType = new ButtonCellType((string)saved[3], ButtonType.PushButton, (string)saved[4]);
+                    if (saved[1] != null)
+                        cell.CellType = new ButtonCellType((string)saved[1], ButtonType.PushButton, (string)saved[2]);
                 }
         }
     }
@@ -215,7 +210,7 @@ namespace FarPoint.Web.Spread
                         writer.Write("<input type=\"button\" value=\"" + HttpUtility.HtmlAttributeEncode(cell.CellType.Text) + "\" onclick=\""
                             + HttpUtility.HtmlAttributeEncode(Page.ClientScript.GetPostBackEventReference(this, r + "," + c)) + "\" />");
                     else
-                        writer.Write(HttpUtility.HtmlEncode(cell.Text ?? Convert.ToString(cell.Value)));
+                        writer.Write(HttpUtility.HtmlEncode(cell.Text));
                     writer.Write("</td>");
                 }
                 writer.Write("</tr>");

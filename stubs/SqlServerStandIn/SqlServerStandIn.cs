@@ -20,8 +20,6 @@ namespace SqlServerStandIn
         }
 
         public override DbConnection CreateConnection() { return new StandInConnection(); }
-        public override DbCommand CreateCommand() { return new StandInCommand(new SqliteCommand()); }
-        public override DbParameter CreateParameter() { return new SqliteParameter(); }
     }
 
     [SqliteFunction(Name = "CONVERT", Arguments = 3, FuncType = FunctionType.Scalar)]

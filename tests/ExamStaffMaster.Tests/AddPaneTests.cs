@@ -85,6 +85,17 @@ namespace ExamStaffMaster.Tests
             Assert.DoesNotContain("ctl00_MainContent_panel8", browser.Html);
         }
 
+        [Fact]
+        public void StaffSearchCollegeBindsItsDepartmentsAndListsItsStaff()
+        {
+            Browser browser = Browser.LoggedIn();
+            browser.Click("btnstaff");
+            browser.Choose("ddlcollege", "14");
+            Assert.Equal(new[] { "All", "Tamil" }, browser.Items("ddldepratstaff"));
+            Assert.Contains("<td>T001</td>", browser.Html);
+            Assert.DoesNotContain("<td>S001</td>", browser.Html);
+        }
+
         [Theory]
         [InlineData("btnplus", "paneldept", "txt_dept", "btnadd1", "btnexit1", "btnmins", "ddlexdept", "Department")]
         [InlineData("btndesignplus", "panel1_sedign", "txt_design", "btn_designadd", "btn_designexit", "btndesignmins", "ddlexterdesign", "Designation")]

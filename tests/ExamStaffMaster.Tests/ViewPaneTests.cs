@@ -9,7 +9,7 @@ namespace ExamStaffMaster.Tests
         public void FirstLoadBindsTheLists()
         {
             Browser browser = Browser.LoggedIn();
-            Assert.Equal(new[] { "10/03/2026", "12/03/2026" }, browser.Items("ddldate"));
+            Assert.Equal(new[] { "10/03/2026", "12/03/2026", "08/03/2026" }, browser.Items("ddldate"));
             Assert.Equal(new[] { "ALL", "F.N", "A.N" }, browser.Items("ddlsession"));
             Assert.Equal(new[] { "Arts", "tget" }, browser.Items("ddlstreamview"));
             Assert.Equal(new[] { "Computer Science", "Mechanical" }, browser.Items("ddldept11"));
@@ -18,7 +18,15 @@ namespace ExamStaffMaster.Tests
             Assert.Equal(new[] { "Anna University", "IIT" }, browser.Items("ddlinstition"));
             Assert.Equal(new[] { "External Examiner", "Internal Examiner" }, browser.Items("check_examtype"));
             browser.Click("btnstaff");
-            Assert.Equal(new[] { "Demo College of Engineering" }, browser.Items("ddlcollege"));
+            Assert.Equal(new[] { "Demo College of Engineering", "Sri Ram Arts College" }, browser.Items("ddlcollege"));
+        }
+
+        [Fact]
+        public void PickingAnExamDateListsItsSessions()
+        {
+            Browser browser = Browser.LoggedIn();
+            browser.Choose("ddldate", "08/03/2026");
+            Assert.Equal(new[] { "ALL", "A.N" }, browser.Items("ddlsession"));
         }
 
         [Theory]
