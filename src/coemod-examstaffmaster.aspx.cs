@@ -37,8 +37,29 @@ public partial class examstaffmaster : System.Web.UI.Page
     }
 
 
+    //Send: the message goes to the mobile number of each staff member ticked in Staff Name
     protected void btnsms_Click(object sender, EventArgs e)
     {
+        lblerror12.Visible = true;
+        string message = txtmessage.Text.Trim();
+        if (message == "")
+        {
+            lblerror12.Text = "Please Enter The Message";
+            return;
+        }
+        Hashtable hat = new Hashtable();
+        string codes = tickedparameters(cblstaffname, hat, "@staff");
+        if (codes == "")
+        {
+            lblerror12.Text = "Please Select The Staff";
+            return;
+        }
+        DataTable mobiles = d2.select_method("select mobile from staffmaster where staff_code in (" + codes + ") and mobile<>''", hat, "Text").Tables[0];
+        foreach (DataRow row in mobiles.Rows)
+        {
+            SmsGateway.SmsSender.Send(Convert.ToString(row["mobile"]), message);
+        }
+        lblerror12.Text = mobiles.Rows.Count + " Messages Sent";
     }
 
 

@@ -383,18 +383,25 @@ public partial class examstaffmaster : System.Web.UI.Page
     {
         Hashtable hat = new Hashtable();
         hat.Add("@college_code", college_code);
-        string types = "";
-        for (int i = 0; i < cblemptype.Items.Count; i++)
-        {
-            if (cblemptype.Items[i].Selected == true)
-            {
-                types += (types == "" ? "" : ",") + "@type" + i;
-                hat.Add("@type" + i, cblemptype.Items[i].Value);
-            }
-        }
+        string types = tickedparameters(cblemptype, hat, "@type");
         cblstaffname.DataSource = d2.select_method("select staff_code,staff_name from staffmaster where college_code=@college_code" + (types == "" ? "" : " and staff_type in (" + types + ")") + " order by staff_name", hat, "Text");
         cblstaffname.DataTextField = "staff_name";
         cblstaffname.DataValueField = "staff_code";
         cblstaffname.DataBind();
+    }
+
+    //The ticked items' values as the parameters name0,name1,... of an "in (...)" list; "" when none is ticked
+    protected string tickedparameters(CheckBoxList cbl, Hashtable hat, string name)
+    {
+        string parameters = "";
+        for (int i = 0; i < cbl.Items.Count; i++)
+        {
+            if (cbl.Items[i].Selected == true)
+            {
+                parameters += (parameters == "" ? "" : ",") + name + i;
+                hat.Add(name + i, cbl.Items[i].Value);
+            }
+        }
+        return parameters;
     }
 }

@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace ExamStaffMaster.Tests
@@ -133,6 +137,30 @@ namespace ExamStaffMaster.Tests
             Assert.Equal("Staff Name(1)", browser.Value("txtstaffname"));
             browser.Click("btnpopempclose");
             Assert.DoesNotContain("ctl00_MainContent_popemp", browser.Html);
+        }
+
+        [Fact]
+        public void SendHandsTheMessageToTheMobileOfEachTickedStaff()
+        {
+            Browser browser = Browser.LoggedIn();
+            browser.Tick("chkstaffname");
+            string message = "Valuation duty " + Guid.NewGuid();
+            browser.Click("btnsms", new Dictionary<string, string> { { Browser.Main + "txtmessage", message } });
+            Assert.Equal("2 Messages Sent", browser.Text("lblerror12"));
+            string[] sent = File.ReadAllLines(Path.Combine(SiteFixture.Root, "src/CoeDepartmentITUtilities/App_Data/SmsSent.txt")).Where(line => line.EndsWith("\t" + message)).ToArray();
+            Assert.Equal(new[] { "9000000001\t" + message, "9000000002\t" + message }, sent);
+        }
+
+        [Fact]
+        public void SendRefusesAnEmptyMessageOrNoStaff()
+        {
+            Browser browser = Browser.LoggedIn();
+            browser.Tick("chkstaffname");
+            browser.Click("btnsms");
+            Assert.Equal("Please Enter The Message", browser.Text("lblerror12"));
+            browser.Tick("chkstaffname", false);
+            browser.Click("btnsms", new Dictionary<string, string> { { Browser.Main + "txtmessage", "Valuation duty" } });
+            Assert.Equal("Please Select The Staff", browser.Text("lblerror12"));
         }
     }
 }
