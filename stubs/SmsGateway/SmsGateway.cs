@@ -9,15 +9,10 @@ namespace SmsGateway
 {
     public static class SmsSender
     {
-        private static readonly object fileLock = new object();
-
         public static void Send(string mobile, string message)
         {
-            string line = mobile + "\t" + message.Replace("\r\n", " ").Replace('\n', ' ').Replace('\r', ' ') + Environment.NewLine;
-            lock (fileLock)
-            {
-                File.AppendAllText(HostingEnvironment.MapPath("~/App_Data/SmsSent.txt"), line);
-            }
+            File.AppendAllText(HostingEnvironment.MapPath("~/App_Data/SmsSent.txt"),
+                mobile + "\t" + message.Replace("\r\n", " ").Replace('\n', ' ').Replace('\r', ' ') + Environment.NewLine);
         }
     }
 }
