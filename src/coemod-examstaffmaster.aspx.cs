@@ -297,7 +297,7 @@ public partial class examstaffmaster : System.Web.UI.Page
     }
 
     /// <summary>
-    /// examination() swallows its own exceptions. Anything that escapes only hides the alert label.
+    /// examination() logs its own exceptions. Anything that escapes hides the alert label and is logged.
     /// </summary>
     protected void btngo_Click(object sender, EventArgs e)
     {
@@ -308,6 +308,7 @@ public partial class examstaffmaster : System.Web.UI.Page
         catch (Exception ex)
         {
             lblalerterr.Visible = false;
+            d2.WriteErrorLog(ex.ToString(), ex.StackTrace.ToString());
         }
     }
 
@@ -493,14 +494,13 @@ public partial class examstaffmaster : System.Web.UI.Page
             {
                 string expto = "";
                 // Items of cbltoexp are reached with an index bounded by cblfromexp's count, so
-                // the two lists must be at least as long. The second style Add overwrites the
-                // first, because both use the "style" key.
+                // the two lists must be at least as long.
                 for (int ik = selIndex; ik < cblfromexp.Items.Count; ik++)
                 {
                     cbltoexp.Items[ik].Selected = false;
                     cbltoexp.Items[ik].Enabled = true;
                     cbltoexp.Items[ik].Attributes.Add("style", "color:#2E4BA9");
-                    cbltoexp.Items[ik].Attributes.Add("style", "background-color: White;");
+                    cbltoexp.Items[ik].Attributes["style"] += ";background-color: White;";
                     txttoexp.Text = "--Select--";
                 }
                 // Builds a comma-joined list of the ticked to-date texts. Example: "S1,S3". The
@@ -614,8 +614,8 @@ public partial class examstaffmaster : System.Web.UI.Page
 
 
                     // Only row 0 sets the caption in the first three branches. Every later row
-                    // falls into the else branch, which resets the caption from row 0's first
-                    // three columns. The last assignment wins.
+                    // falls into the else branch, which resets the caption to row 0's dates. The
+                    // last assignment wins.
                     if (excurfromdate3 <= excurdate3 && rows == 0)
                     {
                         txtexam.Text = dsquery.Tables[0].Rows[rows][0].ToString() + " - " + dsquery.Tables[0].Rows[rows][3].ToString() + " - " + dsquery.Tables[0].Rows[rows][4].ToString();
@@ -634,7 +634,7 @@ public partial class examstaffmaster : System.Web.UI.Page
                             }
                             else
                             {
-                                txtexam.Text = dsquery.Tables[0].Rows[0][0].ToString() + " - " + dsquery.Tables[0].Rows[0][1].ToString() + " - " + dsquery.Tables[0].Rows[0][2].ToString();
+                                txtexam.Text = dsquery.Tables[0].Rows[0][0].ToString() + " - " + dsquery.Tables[0].Rows[0][3].ToString() + " - " + dsquery.Tables[0].Rows[0][4].ToString();
                             }
                 }
             }
@@ -646,8 +646,8 @@ public partial class examstaffmaster : System.Web.UI.Page
         try
         {
             string name = "";
-            // Picks the latest exam. With no exam read, setting SelectedIndex throws and the empty
-            // catch ends the method.
+            // Picks the latest exam. With no exam read, setting SelectedIndex throws and the catch
+            // ends the method.
             cblexam.SelectedIndex = 0;
             for (int i = 0; i < cblexam.Items.Count; i++)
             {
@@ -718,7 +718,7 @@ public partial class examstaffmaster : System.Web.UI.Page
                     cbltoexp.Items[ik].Selected = false;
                     cbltoexp.Items[ik].Enabled = true;
                     cbltoexp.Items[ik].Attributes.Add("style", "color:#2E4BA9");
-                    cbltoexp.Items[ik].Attributes.Add("style", "background-color: White;");
+                    cbltoexp.Items[ik].Attributes["style"] += ";background-color: White;";
                     txttoexp.Text = "--Select--";
                 }
                 // The loop bound is cblfromexp's count while indexing cbltoexp, so both lists must
@@ -746,6 +746,7 @@ public partial class examstaffmaster : System.Web.UI.Page
         }
         catch (Exception ex)
         {
+            d2.WriteErrorLog(ex.ToString(), ex.StackTrace.ToString());
         }
     }
 

@@ -36,6 +36,9 @@ namespace ExamStaffMaster.Tests
             Assert.Contains("AddPageModify", browser.Html);
             Assert.Contains("txtexam", browser.Html);
             Assert.Contains("function dept()", browser.Html);
+            Assert.Matches("<title>\\s*Sri Ram Arts College\\s*</title>", Browser.LoggedIn("arts").Html);
+            browser.Get(Browser.Staff);
+            Assert.Matches("<title>\\s*Demo College of Engineering\\s*</title>", browser.Html);
         }
 
         [Fact]

@@ -1,6 +1,6 @@
 -- Test data: a college, its users and settings, an exam time table, exam periods, departments, lookups and staff.
 insert into collinfo values ('13', 'Demo College of Engineering'), ('14', 'Sri Ram Arts College');
-insert into UserMaster values ('admin', 'secret', '13', null), ('cal0', 'secret', '13', null), ('norecent', 'secret', '13', null);
+insert into UserMaster values ('admin', 'secret', '13', null), ('cal0', 'secret', '13', null), ('norecent', 'secret', '13', null), ('arts', 'secret', '14', null);
 insert into Master_Settings values ('admin', 'CalSession', '1'), ('admin', 'cb_sem_recentexam', '1'), ('cal0', 'CalSession', '0'), ('norecent', 'CalSession', '1'), ('norecent', 'cb_sem_recentexam', '0');
 insert into Exam_Time_Table values ('10/03/2026', 'F.N'), ('10/03/2026', 'A.N'), ('12/03/2026', 'F.N'), ('12/03/2026', 'A.N'), ('08/03/2026', 'A.N');
 insert into exmtt values ('2026/03/10', '2026/03/20', '3'), ('2025/11/10', '2025/11/20', '11');
