@@ -36,9 +36,7 @@ namespace ASP {
             @__ctrl.ID = "txt_city";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(400D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
-            string[] @__tmp10 = new string[1];
-            @__tmp10[0] = "Book Antiqua";
-            @__ctrl.Font.Names = ((string[])(@__tmp10));
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             // This caps input at 50 characters in the browser.
             @__ctrl.MaxLength = 50;
 #line 196 "examstaffmaster.aspx"
@@ -81,9 +79,7 @@ namespace ASP {
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Text = "Add";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp10 = new string[1];
-            @__tmp10[0] = "Book Antiqua";
-            @__ctrl.Font.Names = ((string[])(@__tmp10));
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(25D, System.Web.UI.WebControls.UnitType.Pixel);
             // The Click handler is wired here. Renaming btn_cityadd_Click on the page class
@@ -106,9 +102,7 @@ namespace ASP {
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Text = "Exit";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp10 = new string[1];
-            @__tmp10[0] = "Book Antiqua";
-            @__ctrl.Font.Names = ((string[])(@__tmp10));
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(25D, System.Web.UI.WebControls.UnitType.Pixel);
             // The handler for the city Exit button is btn_cityexit_Click on the page class.
@@ -137,10 +131,8 @@ namespace ASP {
             @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Font.Bold = true;
             // All three channels are 204, which gives a light grey.
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
-            string[] @__tmp12 = new string[1];
-            @__tmp12[0] = "Book Antiqua";
-            @__ctrl.Font.Names = ((string[])(@__tmp12));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(204, 204, 204);
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(450D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
@@ -222,9 +214,7 @@ namespace ASP {
             @__ctrl.ID = "txt_instition";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(400D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
-            string[] @__tmp10 = new string[1];
-            @__tmp10[0] = "Book Antiqua";
-            @__ctrl.Font.Names = ((string[])(@__tmp10));
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             // This caps input at 50 characters in the browser, the same limit as the city box.
             @__ctrl.MaxLength = 50;
 #line 225 "examstaffmaster.aspx"
@@ -263,9 +253,7 @@ namespace ASP {
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Text = "Add";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp10 = new string[1];
-            @__tmp10[0] = "Book Antiqua";
-            @__ctrl.Font.Names = ((string[])(@__tmp10));
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(25D, System.Web.UI.WebControls.UnitType.Pixel);
             // The handler for the institution Add button is btn_institionadd_Click on the page
@@ -288,9 +276,7 @@ namespace ASP {
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Text = "Exit";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp10 = new string[1];
-            @__tmp10[0] = "Book Antiqua";
-            @__ctrl.Font.Names = ((string[])(@__tmp10));
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(25D, System.Web.UI.WebControls.UnitType.Pixel);
             // The handler for the institution Exit button is btn_institionexit_Click on the page
@@ -316,10 +302,8 @@ namespace ASP {
             @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
             @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Font.Bold = true;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
-            string[] @__tmp12 = new string[1];
-            @__tmp12[0] = "Book Antiqua";
-            @__ctrl.Font.Names = ((string[])(@__tmp12));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(204, 204, 204);
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(450D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
@@ -439,76 +423,76 @@ namespace ASP {
             // and opens the next one, so a write cannot be moved or dropped without breaking the
             // script text.
             __w.Write(btnplus.ClientID);
-            __w.Write(((string)("\').style.display = \'block\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'block\';\r\n            document.getElementById(\'");
             __w.Write(btnmins.ClientID);
-            __w.Write(((string)("\').style.display = \'block\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'block\';\r\n            document.getElementById(\'");
             __w.Write(btndesignplus.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btndesignmins.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n\r\n            document.getElementById(\'");
             __w.Write(btncityplus.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btncitymins.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n\r\n            document.getElementById(\'");
             __w.Write(btnuniplus.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btnunimins.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n        }\r\n        function design() {\r\n     " +
-                        "       document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n        }\r\n        function design() {\r\n     " +
+                        "       document.getElementById(\'");
             // The design() function shows only the designation plus and minus buttons and hides
             // the main, city and institution pairs.
             __w.Write(btnplus.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btnmins.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btncityplus.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btncitymins.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btnuniplus.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btnunimins.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btndesignplus.ClientID);
-            __w.Write(((string)("\').style.display = \'block\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'block\';\r\n            document.getElementById(\'");
             __w.Write(btndesignmins.ClientID);
-            __w.Write(((string)("\').style.display = \'block\';\r\n        }\r\n        function city() {\r\n         " +
-                        "   document.getElementById(\'")));
+            __w.Write("\').style.display = \'block\';\r\n        }\r\n        function city() {\r\n         " +
+                        "   document.getElementById(\'");
             // The city() function shows only the city plus and minus buttons and hides every other
             // pair.
             __w.Write(btnplus.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btnmins.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btnuniplus.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btnunimins.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btndesignplus.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btndesignmins.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btncityplus.ClientID);
-            __w.Write(((string)("\').style.display = \'block\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'block\';\r\n            document.getElementById(\'");
             __w.Write(btncitymins.ClientID);
-            __w.Write(((string)("\').style.display = \'block\';\r\n        }\r\n        function instition() {\r" +
-                        "\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'block\';\r\n        }\r\n        function instition() {\r" +
+                        "\n            document.getElementById(\'");
             // The instition() function shows only the institution plus and minus buttons. The
             // minus button's id is finished by the stored text written next.
             __w.Write(btnplus.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btnmins.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btndesignplus.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btndesignmins.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btncityplus.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btncitymins.ClientID);
-            __w.Write(((string)("\').style.display = \'none\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'none\';\r\n            document.getElementById(\'");
             __w.Write(btnuniplus.ClientID);
-            __w.Write(((string)("\').style.display = \'block\';\r\n            document.getElementById(\'")));
+            __w.Write("\').style.display = \'block\';\r\n            document.getElementById(\'");
             __w.Write(btnunimins.ClientID);
             // A second stored span closes the last getElementById call and the script block and
             // holds the markup that comes before the first child control.
@@ -522,51 +506,51 @@ parameterContainer.Controls[0].RenderControl(__w);
 
 #line default
 #line hidden
-            __w.Write(((string)("\r\n    <br />\r\n    <center>\r\n        ")));
+            __w.Write("\r\n    <br />\r\n    <center>\r\n        ");
 #line 224 "examstaffmaster.aspx"
 // This is the header label. It renders between the center tags written around it.
 parameterContainer.Controls[1].RenderControl(__w);
 
 #line default
 #line hidden
-            __w.Write(((string)("</center>\r\n    <br />\r\n    ")));
+            __w.Write("</center>\r\n    <br />\r\n    ");
 #line 301 "examstaffmaster.aspx"
 parameterContainer.Controls[2].RenderControl(__w);
 
 #line default
 #line hidden
-            __w.Write(((string)("\r\n    ")));
+            __w.Write("\r\n    ");
 #line 306 "examstaffmaster.aspx"
 parameterContainer.Controls[3].RenderControl(__w);
 
 #line default
 #line hidden
-            __w.Write(((string)("\r\n    ")));
+            __w.Write("\r\n    ");
 #line 307 "examstaffmaster.aspx"
 parameterContainer.Controls[4].RenderControl(__w);
 
 #line default
 #line hidden
-            __w.Write(((string)("\r\n    ")));
+            __w.Write("\r\n    ");
 #line 344 "examstaffmaster.aspx"
 parameterContainer.Controls[5].RenderControl(__w);
 
 #line default
 #line hidden
-            __w.Write(((string)("\r\n    ")));
+            __w.Write("\r\n    ");
 #line 404 "examstaffmaster.aspx"
 parameterContainer.Controls[6].RenderControl(__w);
 
 #line default
 #line hidden
-            __w.Write(((string)("\r\n    ")));
+            __w.Write("\r\n    ");
 #line 436 "examstaffmaster.aspx"
 // The institution panel renders last, so it is drawn after every other child control.
 parameterContainer.Controls[7].RenderControl(__w);
 
 #line default
 #line hidden
-            __w.Write(((string)("\r\n")));
+            __w.Write("\r\n");
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -407,9 +407,7 @@ namespace ASP {
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(106D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Text = "--Select--";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -425,9 +423,7 @@ namespace ASP {
             @__ctrl.Text = "Select All";
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.CheckedChanged += new System.EventHandler(this.Checkdesign_checkedchanged);
             return @__ctrl;
@@ -443,9 +439,7 @@ namespace ASP {
             @__ctrl.ID = "ddldesignview";
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddldesignview_selectedchanged);
             return @__ctrl;
@@ -526,9 +520,7 @@ namespace ASP {
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(106D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Text = "--Select--";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -544,9 +536,7 @@ namespace ASP {
             @__ctrl.Text = "Select All";
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.CheckedChanged += new System.EventHandler(this.Checkcity_checkedchanged);
             return @__ctrl;
@@ -562,9 +552,7 @@ namespace ASP {
             @__ctrl.ID = "ddlcityview";
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlcityview_selectedchanged);
             return @__ctrl;
@@ -666,9 +654,7 @@ namespace ASP {
             @__ctrl.Text = "Exp Year From";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(90D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -683,9 +669,7 @@ namespace ASP {
             @__ctrl.ID = "lblcity1";
             @__ctrl.Text = "City";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -701,9 +685,7 @@ namespace ASP {
             @__ctrl.Text = "Exam Date";
             @__ctrl.Visible = false;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -719,9 +701,7 @@ namespace ASP {
             @__ctrl.Visible = false;
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.examdate_selectedindexchange);
             return @__ctrl;
@@ -738,9 +718,7 @@ namespace ASP {
             @__ctrl.ReadOnly = true;
             @__ctrl.Text = "--Select Exam Date--";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -755,9 +733,7 @@ namespace ASP {
             @__ctrl.ID = "chkexam";
             @__ctrl.Text = "Select All";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -772,9 +748,7 @@ namespace ASP {
             @__ctrl.ID = "cblexam";
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.cblexam_SelectedIndexChanged);
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.cblexam_Selectedindexchange);
@@ -791,9 +765,7 @@ namespace ASP {
             @__ctrl.ID = "chkexpfromdate";
             @__ctrl.Text = "Select All";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -808,9 +780,7 @@ namespace ASP {
             @__ctrl.ID = "cblfromexp";
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.cblfromexp_SelectedIndexChanged);
             return @__ctrl;
@@ -827,9 +797,7 @@ namespace ASP {
             @__ctrl.Text = "Select All";
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.CheckedChanged += new System.EventHandler(this.chkexpto_CheckedChanged);
             return @__ctrl;
@@ -845,9 +813,7 @@ namespace ASP {
             @__ctrl.ID = "cbltoexp";
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.cbltoexp_SelectedIndexChanged);
             return @__ctrl;
@@ -862,9 +828,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbltoexp";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -880,9 +844,7 @@ namespace ASP {
             @__ctrl.ReadOnly = true;
             @__ctrl.Text = "--Select--";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -898,9 +860,7 @@ namespace ASP {
             @__ctrl.Text = "Session";
             @__ctrl.Visible = false;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -916,9 +876,7 @@ namespace ASP {
             @__ctrl.ReadOnly = true;
             @__ctrl.Text = "--Select--";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -934,9 +892,7 @@ namespace ASP {
             @__ctrl.Text = "Select All";
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.CheckedChanged += new System.EventHandler(this.chkdate_CheckedChanged);
             return @__ctrl;
@@ -952,9 +908,7 @@ namespace ASP {
             @__ctrl.ID = "cblinstfdate";
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.cblinstfdate_SelectedIndexChanged);
             return @__ctrl;
@@ -969,9 +923,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblinstfdate";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -987,9 +939,7 @@ namespace ASP {
             @__ctrl.ReadOnly = true;
             @__ctrl.Text = "------Select------";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1005,9 +955,7 @@ namespace ASP {
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             @__ctrl.Visible = false;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1066,9 +1014,7 @@ namespace ASP {
             @__ctrl.ReadOnly = true;
             @__ctrl.Text = "--Select--";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1084,9 +1030,7 @@ namespace ASP {
             @__ctrl.Text = "Select All";
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.CheckedChanged += new System.EventHandler(this.chkemptype_CheckedChanged);
             return @__ctrl;
@@ -1101,9 +1045,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cblemptype";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1119,9 +1061,7 @@ namespace ASP {
             @__ctrl.ReadOnly = true;
             @__ctrl.Text = "--Select--";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1137,9 +1077,7 @@ namespace ASP {
             @__ctrl.Text = "Select All";
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.CheckedChanged += new System.EventHandler(this.chkstaffname_CheckedChanged);
             return @__ctrl;
@@ -1154,9 +1092,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cblstaffname";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1171,9 +1107,7 @@ namespace ASP {
             @__ctrl.ID = "btnpopempclose";
             @__ctrl.Text = "Close";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Click += new System.EventHandler(this.popemp_close_cick);
             return @__ctrl;
@@ -1229,9 +1163,7 @@ namespace ASP {
             @__ctrl.ID = "lblerrormessage";
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1260,9 +1192,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "stasdatesearch";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1276,9 +1206,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "exstafflb";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1293,9 +1221,7 @@ namespace ASP {
             @__ctrl.ID = "ExtStaff_New";
             @__ctrl.Text = "New";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1310,9 +1236,7 @@ namespace ASP {
             @__ctrl.ID = "Ext_btnsave";
             @__ctrl.Text = "Save";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1327,9 +1251,7 @@ namespace ASP {
             @__ctrl.ID = "ExStaff_Delete";
             @__ctrl.Text = "Delete";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1344,9 +1266,7 @@ namespace ASP {
             @__ctrl.ID = "Ext_btnExit";
             @__ctrl.Text = "Exit";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1386,9 +1306,7 @@ namespace ASP {
             @__ctrl.ID = "errorlbl";
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1430,9 +1348,7 @@ namespace ASP {
             @__ctrl.ID = "btngo";
             @__ctrl.Text = "Go";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Click += new System.EventHandler(this.btngo_Click);
             return @__ctrl;
@@ -1449,9 +1365,7 @@ namespace ASP {
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             @__ctrl.Visible = false;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1480,9 +1394,7 @@ namespace ASP {
             @__ctrl.Text = "Report Name";
             @__ctrl.Visible = false;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1497,9 +1409,7 @@ namespace ASP {
             @__ctrl.ID = "txtexcelname";
             @__ctrl.Visible = false;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1529,9 +1439,7 @@ namespace ASP {
             @__ctrl.Text = "Export To Excel";
             @__ctrl.Visible = false;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1547,9 +1455,7 @@ namespace ASP {
             @__ctrl.Text = "Print";
             @__ctrl.Visible = false;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Click += new System.EventHandler(this.btnmasterprint_Click);
             return @__ctrl;
@@ -1577,9 +1483,7 @@ namespace ASP {
             @__ctrl.Text = "Delete";
             @__ctrl.Visible = false;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1594,9 +1498,7 @@ namespace ASP {
             @__ctrl.ID = "lblmessage1";
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1612,9 +1514,7 @@ namespace ASP {
             @__ctrl.Text = "Purpose";
             @__ctrl.Visible = false;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1629,9 +1529,7 @@ namespace ASP {
             @__ctrl.ID = "ddlpurpose";
             @__ctrl.Visible = false;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1671,9 +1569,7 @@ namespace ASP {
             @__ctrl.ID = "Label12";
             @__ctrl.Text = "Purpose";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1688,9 +1584,7 @@ namespace ASP {
             @__ctrl.ID = "lblpurposecaption";
             @__ctrl.Text = "Caption";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1705,9 +1599,7 @@ namespace ASP {
             @__ctrl.ID = "Label19";
             @__ctrl.Text = "Select Staff";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1722,9 +1614,7 @@ namespace ASP {
             @__ctrl.ID = "Label2";
             @__ctrl.Text = "College";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1739,9 +1629,7 @@ namespace ASP {
             @__ctrl.ID = "ddlcollege";
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.btnstaff_Click);
             return @__ctrl;
@@ -1757,9 +1645,7 @@ namespace ASP {
             @__ctrl.ID = "lblDepartment";
             @__ctrl.Text = "Department";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1774,9 +1660,7 @@ namespace ASP {
             @__ctrl.ID = "ddldepratstaff";
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlstaffstream_SelectedIndexChanged);
             return @__ctrl;
@@ -1792,9 +1676,7 @@ namespace ASP {
             @__ctrl.ID = "Label20";
             @__ctrl.Text = "Staff Type";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1809,9 +1691,7 @@ namespace ASP {
             @__ctrl.ID = "ddl_stftype";
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlstaffstream_SelectedIndexChanged);
             return @__ctrl;
@@ -1827,9 +1707,7 @@ namespace ASP {
             @__ctrl.ID = "Label21";
             @__ctrl.Text = "Designation";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -1844,9 +1722,7 @@ namespace ASP {
             @__ctrl.ID = "ddl_design";
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlstaffstream_SelectedIndexChanged);
             return @__ctrl;

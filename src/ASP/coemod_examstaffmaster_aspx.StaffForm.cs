@@ -15,10 +15,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "btnstaff";
             __ctrl.Text =  "?";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
             // The "?" button posts back and runs btnstaff_Click. It has no hidden style, so unlike
             // the +/- buttons it is visible.
             __ctrl.Click += new global::System.EventHandler(this.btnstaff_Click);
@@ -32,10 +32,10 @@ namespace ASP {
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtstaff_co";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Bold = true;
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
             // This box is hidden by the inline style set just below (opacity 0, zero height and
             // width) rather than by display:none or Visible=false. It still renders and its value
             // still posts back, so script can read and write it without the user seeing it.
@@ -54,10 +54,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lblempno";
             __ctrl.Text =  "Staff Code";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             return __ctrl;
         }
         
@@ -120,10 +120,10 @@ namespace ASP {
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddlmrs";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             // The fixed title items are filled into Items when the control is built. Data bound
             // later is added after them unless the list is cleared first.
             this.__BuildControl__control125(__ctrl.Items);
@@ -137,10 +137,10 @@ namespace ASP {
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddlempno";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             // AutoPostBack is not set, so typing in this box does not post back on its own.
             // ddlempno_TextChanged runs on the next postback caused by some other control, once
             // the server sees the text has changed.
@@ -155,10 +155,10 @@ namespace ASP {
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddlempno1";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             // As with ddlempno, there is no AutoPostBack here. ddlempno1_TextChanged fires only
             // when some other control posts the page back.
             __ctrl.TextChanged += new global::System.EventHandler(this.ddlempno1_TextChanged);
@@ -226,10 +226,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lbldept";
             __ctrl.Text =  "Department";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             return __ctrl;
         }
         
@@ -241,10 +241,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "btnplus";
             __ctrl.Text =  "+";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "display: none;");
             // The inline style on this button is display:none, so it is not shown but is still
             // rendered with its ID. Its Click handler still runs whenever a postback names this
@@ -262,10 +262,10 @@ namespace ASP {
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddldept";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             // AutoPostBack makes a change here post the page back when the box loses focus. No
             // TextChanged handler is wired in this method, so the postback itself is the effect.
             __ctrl.AutoPostBack = true;
@@ -280,10 +280,10 @@ namespace ASP {
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddlexdept";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             // ddlexdept starts with no items. Its entries are loaded elsewhere, from the lookup
             // tables.
             __ctrl.Width = new global::System.Web.UI.WebControls.Unit(200D, global::System.Web.UI.WebControls.UnitType.Pixel);
@@ -298,10 +298,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "btnmins";
             __ctrl.Text =  "-";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "display: none;");
             __ctrl.Click += new global::System.EventHandler(this.btnmins_Click);
             return __ctrl;
@@ -315,10 +315,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lblgender";
             __ctrl.Text =  "Gender";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             return __ctrl;
         }
         
@@ -362,10 +362,10 @@ namespace ASP {
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddlgender";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             // The gender list holds only these two fixed items, filled when the control is built.
             this.__BuildControl__control130(__ctrl.Items);
             return __ctrl;
@@ -379,10 +379,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lbldesign";
             __ctrl.Text =  "Designation";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             return __ctrl;
         }
         
@@ -394,10 +394,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "btndesignplus";
             __ctrl.Text =  "+";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "display: none;");
             __ctrl.Click += new global::System.EventHandler(this.btndesignplus_Click);
             return __ctrl;
@@ -413,10 +413,10 @@ namespace ASP {
             // Empty initial text. Any value comes from view state or from code that runs after the
             // control is built.
             __ctrl.Text =  "";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             return __ctrl;
         }
         
@@ -427,10 +427,10 @@ namespace ASP {
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddlexterdesign";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             // ddlexterdesign starts empty, like ddlexdept, and is filled from the lookup tables.
             __ctrl.Width = new global::System.Web.UI.WebControls.Unit(100D, global::System.Web.UI.WebControls.UnitType.Pixel);
             return __ctrl;
@@ -444,10 +444,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "btndesignmins";
             __ctrl.Text =  "-";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "display: none;");
             __ctrl.Click += new global::System.EventHandler(this.btndesignmins_Click);
             return __ctrl;
@@ -461,10 +461,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lblinstitu";
             __ctrl.Text =  "Institution";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             return __ctrl;
         }
         
@@ -476,10 +476,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "btnuniplus";
             __ctrl.Text =  "+";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "display: none;");
             __ctrl.Click += new global::System.EventHandler(this.btnuniplus_Click);
             return __ctrl;
@@ -493,10 +493,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtinstition";
             __ctrl.Text =  "";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             return __ctrl;
         }
         
@@ -507,10 +507,10 @@ namespace ASP {
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddlextuniv";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             // ddlextuniv starts empty, and its entries come from the lookup tables.
             __ctrl.Width = new global::System.Web.UI.WebControls.Unit(200D, global::System.Web.UI.WebControls.UnitType.Pixel);
             return __ctrl;
@@ -524,10 +524,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "btnunimins";
             __ctrl.Text =  "-";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             ((global::System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "display: none;");
             __ctrl.Click += new global::System.EventHandler(this.btnunimins_Click);
             return __ctrl;
@@ -541,10 +541,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lbluniversity";
             __ctrl.Text =  "University";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             return __ctrl;
         }
         
@@ -556,10 +556,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtuniversity";
             __ctrl.Text =  "";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             return __ctrl;
         }
         
@@ -572,10 +572,10 @@ namespace ASP {
             __ctrl.ID = "lblcrear";
             // The label text is shown to the user exactly as written here.
             __ctrl.Text =  "Carrer Started.Year";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             __ctrl.Width = new global::System.Web.UI.WebControls.Unit(100D, global::System.Web.UI.WebControls.UnitType.Pixel);
             return __ctrl;
         }
@@ -587,10 +587,10 @@ namespace ASP {
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddlstatedyear";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             // AutoPostBack posts back as soon as the selection changes, so
             // ddlstatedyear_SelectedIndexChanged runs immediately rather than waiting for a
             // button.
@@ -607,10 +607,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lbljoinyear";
             __ctrl.Text =  "Join.Year";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             return __ctrl;
         }
         
@@ -621,10 +621,10 @@ namespace ASP {
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ddlyear";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             // ddlyear_SelectedIndexChanged runs on every selection change because of AutoPostBack.
             // That includes a change to the item already preselected when the page loads.
             __ctrl.AutoPostBack = true;
@@ -640,10 +640,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lblyearofexp";
             __ctrl.Text =  "Years of Exp.";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             return __ctrl;
         }
         
@@ -654,10 +654,10 @@ namespace ASP {
             __ctrl.TemplateControl = this;
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtyear";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             // The experience box is 70 pixels wide and has no AutoPostBack and no handler. Its
             // text is only read when another control posts the page back.
             __ctrl.Width = new global::System.Web.UI.WebControls.Unit(70D, global::System.Web.UI.WebControls.UnitType.Pixel);
@@ -672,10 +672,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lbladdress";
             __ctrl.Text =  "Address";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             return __ctrl;
         }
         
@@ -687,10 +687,10 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtaddress1";
             __ctrl.Text =  "";
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
-            ((global::System.Web.UI.WebControls.WebControl)(__ctrl)).Font.Bold = true;
+            __ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            __ctrl.Font.Bold = true;
             return __ctrl;
         }
     }

@@ -395,7 +395,7 @@ namespace ASP
             @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
             @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Font.Bold = true;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(204, 204, 204);
             System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
             @__ctrl1.Names = new string[] {
                     "Book Antiqua"};
@@ -518,7 +518,7 @@ namespace ASP
             @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
             @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Font.Bold = true;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(204, 204, 204);
             System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
             @__ctrl1.Names = new string[] {
                     "Book Antiqua"};

@@ -171,16 +171,14 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.Label3 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Label3";
             @__ctrl.Text = "Examiner Type";
             @__ctrl.Font.Bold = true;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // A font family is given as a one-element array because FontInfo.Names takes a list,
             // in order of preference.
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             // The label width is fixed at 125 pixels so the row lines up. Other labels take their
             // natural width.
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(125D, System.Web.UI.WebControls.UnitType.Pixel);
@@ -197,16 +195,14 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txtexaminer = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txtexaminer";
             // The text box is read-only because its text is meant to summarise the ticks in the
             // popup list, not to be typed in. "--Select--" is the starting text until something is
             // chosen.
             @__ctrl.ReadOnly = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.CssClass = "Dropdown_Txt_Box";
             @__ctrl.Text = "--Select--";
@@ -224,12 +220,10 @@ namespace ASP {
             this.chk_examtpe = @__ctrl;
             // This checkbox and the other checkboxes in the popups do not set TemplateControl.
             // Every other control here does.
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "chk_examtpe";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Text = "Select All";
             // AutoPostBack makes ticking "Select All" post back at once, so
@@ -249,7 +243,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.check_examtype = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "check_examtype";
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // Each tick in the examiner list posts back and raises check_examtype_selectedchanged.
@@ -257,9 +251,7 @@ namespace ASP {
             // the user can pick any.
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.check_examtype_selectedchanged);
             return @__ctrl;
         }
@@ -274,7 +266,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
             this.panel2 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "panel2";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "visibility: hidden;");
             @__ctrl.CssClass = "multxtpanel";
@@ -311,7 +303,7 @@ namespace ASP {
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.PopupControlExtender1 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "PopupControlExtender1";
             // TargetControlID and PopupControlID are resolved by ID within the same naming
             // container. The text box, the panel and this extender must therefore stay inside the
@@ -372,13 +364,11 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.lblsession1 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblsession1";
             @__ctrl.Text = "Session";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -393,12 +383,10 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
             this.ddlsession = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "ddlsession";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // The three session items are added when the list is built, in the order forenoon,
             // afternoon, both. With no item marked selected, the first item, "F.N", is the default
@@ -417,13 +405,11 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.lbldept11 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbldept11";
             @__ctrl.Text = "Department";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -438,15 +424,13 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txt_deptview = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_deptview";
             // The department summary box is read-only and starts at "--Select--". Its text is
             // meant to reflect the department ticks.
             @__ctrl.ReadOnly = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.CssClass = "Dropdown_Txt_Box";
             // The width is fixed at 106 pixels, the same as the type text box. The examiner text
@@ -465,12 +449,10 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.Checkdept = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Checkdept";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Text = "Select All";
             // Ticking "Select All" for departments posts back straight away and runs
@@ -489,16 +471,14 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.ddldept11 = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "ddldept11";
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // Each department tick posts back and raises ddldept11_selectedchanged. The list is
             // empty at build time, so its items come from elsewhere.
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddldept11_selectedchanged);
             return @__ctrl;
         }
@@ -513,7 +493,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
             this.panel3 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "panel3";
             @__ctrl.CssClass = "multxtpanel";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "visibility: visible;");
@@ -546,7 +526,7 @@ namespace ASP {
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.PopupControlExtender3 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "PopupControlExtender3";
             // The department popup pairs txt_deptview with panel3. Both IDs must match the
             // controls built in the same template.
@@ -566,15 +546,13 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.lbldesign1 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbldesign1";
             // The label text reads "Design", even though the page text calls the field a
             // designation.
             @__ctrl.Text = "Design";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }
@@ -605,12 +583,10 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.lbl_Header = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbl_Header";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             // The header alone uses the Large size and green text. All the other labels use
             // Medium.
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Large;
@@ -629,12 +605,10 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.Label6 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Label6";
             @__ctrl.Text = "Stream";
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Font.Bold = true;
             return @__ctrl;
@@ -650,12 +624,10 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
             this.ddlstreamview = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "ddlstreamview";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // This handler is attached, but AutoPostBack is not set on this list. The event
             // therefore fires only when some other control causes a postback and the selection has
@@ -674,14 +646,12 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             this.Label1 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Label1";
             @__ctrl.Text = "Type";
             @__ctrl.Font.Bold = true;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             return @__ctrl;
         }
         
@@ -695,15 +665,13 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txttype = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txttype";
             // The type summary box is read-only and starts at "--Select--", like the other two
             // summary boxes.
             @__ctrl.ReadOnly = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.CssClass = "Dropdown_Txt_Box";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(106D, System.Web.UI.WebControls.UnitType.Pixel);
@@ -720,12 +688,10 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBox();
             this.chktype = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "chktype";
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             @__ctrl.Text = "Select All";
             // Ticking "Select All" for type posts back and runs chktype_checkedchanged.
@@ -787,15 +753,13 @@ namespace ASP {
             global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
             this.checktype = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "checktype";
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             // Each tick in the two-item type list posts back to checktype_selectedchanged.
             @__ctrl.AutoPostBack = true;
             @__ctrl.Font.Bold = true;
-            string[] @__tmp2 = new string[1];
-            @__tmp2[0] = "Book Antiqua";
-            @__ctrl.Font.Names = @__tmp2;
+            @__ctrl.Font.Names = new string[] { "Book Antiqua" };
             // The fixed Internal and External items are added before the change handler is wired.
             // Filling the list at build time does not raise SelectedIndexChanged.
             this.__BuildControl__control6(@__ctrl.Items);
@@ -813,7 +777,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Panel();
             this.panel_Department = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "panel_Department";
             @__ctrl.CssClass = "multxtpanel";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "visibility: visible;");
@@ -846,7 +810,7 @@ namespace ASP {
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.PopupControlExtender2 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "PopupControlExtender2";
             // The Type popup pairs txttype with panel_Department. Despite that panel's name, it
             // holds the Internal/External type list, not the department list.
