@@ -153,35 +153,33 @@ public partial class examstaffmaster : System.Web.UI.Page
     {
         try
         {
-            int cou = 0;
+            int count = 0;
 
-            for (int is11 = 0; is11 < cblinstfdate.Items.Count; is11++)
+            for (int i = 0; i < cblinstfdate.Items.Count; i++)
             {
-                if (cblinstfdate.Items[is11].Selected == true)
+                if (cblinstfdate.Items[i].Selected == true)
                 {
-                    cou++;
+                    count++;
                 }
             }
 
             // Example: with 3 dates ticked, the first 3 items of cbltoexp change state and the
             // label reads "Session(3)".
-            int sn118 = cou;
-
             if (chkexpto.Checked == true)
             {
-                for (int i = 0; i < sn118; i++)
+                for (int i = 0; i < count; i++)
                 {
                     cbltoexp.Items[i].Selected = true;
                 }
             }
             else
             {
-                for (int i = 0; i < sn118; i++)
+                for (int i = 0; i < count; i++)
                 {
                     cbltoexp.Items[i].Selected = false;
                 }
             }
-            lbltoexp.Text = "Session(" + sn118 + ")";
+            lbltoexp.Text = "Session(" + count + ")";
             txttoexp.Text = lbltoexp.Text;
             // Called directly so the date list's change logic runs as if the user had changed it.
             cblinstfdate_SelectedIndexChanged(sender, e);
@@ -308,7 +306,7 @@ public partial class examstaffmaster : System.Web.UI.Page
         catch (Exception ex)
         {
             lblalerterr.Visible = false;
-            d2.WriteErrorLog(ex.ToString(), ex.StackTrace.ToString());
+            d2.WriteErrorLog(ex.ToString(), ex.StackTrace);
         }
     }
 
@@ -329,17 +327,17 @@ public partial class examstaffmaster : System.Web.UI.Page
 
         string fromdt = "";
         string todt = "";
-        for (int is118 = 0; is118 < cblexam.Items.Count; is118++)
+        for (int i = 0; i < cblexam.Items.Count; i++)
         {
-            if (cblexam.Items[is118].Selected == true)
+            if (cblexam.Items[i].Selected == true)
             {
-                getdate = cblexam.Items[is118].Value.ToString();
+                getdate = cblexam.Items[i].Value;
                 string[] getdate2 = getdate.Split(',');
-                for (int is119 = 0; is119 < cblfromexp.Items.Count; is119++)
+                for (int j = 0; j < cblfromexp.Items.Count; j++)
                 {
-                    if (cblfromexp.Items[is119].Selected == true)
+                    if (cblfromexp.Items[j].Selected == true)
                     {
-                        fromdt = cblfromexp.Items[is119].Value.ToString();
+                        fromdt = cblfromexp.Items[j].Value;
                         if (getdate2[0] == fromdt)
                         {
                             tomonth = getdate2[2];
@@ -349,11 +347,11 @@ public partial class examstaffmaster : System.Web.UI.Page
                         }
                     }
                 }
-                for (int is120 = 0; is120 < cbltoexp.Items.Count; is120++)
+                for (int k = 0; k < cbltoexp.Items.Count; k++)
                 {
-                    if (cbltoexp.Items[is120].Selected == true)
+                    if (cbltoexp.Items[k].Selected == true)
                     {
-                        todt = cbltoexp.Items[is120].Value.ToString();
+                        todt = cbltoexp.Items[k].Value;
                         if (getdate2[0] == todt)
                         {
                             tomonth = getdate2[2];
@@ -419,30 +417,30 @@ public partial class examstaffmaster : System.Web.UI.Page
             lblinstfdate.Text = ""; clear();
             txtinstfdate.Text = "------Select------"; cblinstfdate_SelectedIndexChanged(sender, e);
 
-            for (int ix = 0; ix < cblinstfdate.Items.Count; ix++)
+            for (int i = 0; i < cblinstfdate.Items.Count; i++)
             {
                 cblinstfdate.Enabled = true;
-                cblinstfdate.Items[ix].Selected = false;
+                cblinstfdate.Items[i].Selected = false;
             }
 
 
             lblinstfdate.Text = "";
             txtinst.Text = "Session(" + cblinstfdate.Items.Count + ")";
             int count = 0;
-            int ck11 = 0;
+            int ck1 = 0;
 
-            string i = "";
-            // Counts the ticked exams and records the index of the first one in i. Exactly one
-            // exam must be ticked to go on.
+            string examindex = "";
+            // Counts the ticked exams and records the index of the first one in examindex. Exactly
+            // one exam must be ticked to go on.
             for (int j = 0; j <= (cblexam.Items.Count - 1); j++)
             {
                 if (cblexam.Items[j].Selected == true)
                 {
                     count = count + 1;
-                    if (ck11 == 0)
+                    if (ck1 == 0)
                     {
-                        i = Convert.ToString(j);
-                        ck11 = 1;
+                        examindex = Convert.ToString(j);
+                        ck1 = 1;
                     }
                 }
             }
@@ -463,7 +461,7 @@ public partial class examstaffmaster : System.Web.UI.Page
             // If the ticked exam is not the last item, the reset starts just after the selected
             // from-date. If it is the last, the start is past the end, so the reset loop does not
             // run.
-            if (Convert.ToInt32(i) < cblexam.Items.Count - 1)
+            if (Convert.ToInt32(examindex) < cblexam.Items.Count - 1)
             {
                 selIndex = cblfromexp.SelectedIndex + 1;
             }
@@ -505,19 +503,19 @@ public partial class examstaffmaster : System.Web.UI.Page
                 }
                 // Builds a comma-joined list of the ticked to-date texts. Example: "S1,S3". The
                 // change handler re-applies highlighting for each ticked item.
-                for (int ij11 = 0; ij11 <= (cbltoexp.Items.Count - 1); ij11++)
+                for (int ij = 0; ij <= (cbltoexp.Items.Count - 1); ij++)
                 {
-                    if (cbltoexp.Items[ij11].Selected == true)
+                    if (cbltoexp.Items[ij].Selected == true)
                     {
                         lbltoexp.Text = ""; cbltoexp_SelectedIndexChanged(sender, e);
                         if (expto == "")
                         {
-                            expto = cbltoexp.Items[ij11].Text.ToString();
+                            expto = cbltoexp.Items[ij].Text;
                         }
                         else
                         {
 
-                            expto = expto + "," + cbltoexp.Items[ij11].Text.ToString();
+                            expto = expto + "," + cbltoexp.Items[ij].Text;
                         }
                     }
                 }
@@ -580,7 +578,7 @@ public partial class examstaffmaster : System.Web.UI.Page
         examdate = "";
         cblexam.Items.Clear();
         // Single quotes in usercode are doubled before it goes into the SQL literal.
-        string cb_recent_exam = d2.GetFunction("select value from Master_Settings where settings ='cb_sem_recentexam' and usercode ='" + Convert.ToString(user_id).Replace("'", "''") + "'");
+        string cb_recent_exam = d2.GetFunction("select value from Master_Settings where settings ='cb_sem_recentexam' and usercode ='" + user_id.Replace("'", "''") + "'");
         if (cb_recent_exam == "1")
         {
             // Style 111 reads the stored text as yyyy/mm/dd. The row's values feed the comparisons
@@ -594,18 +592,17 @@ public partial class examstaffmaster : System.Web.UI.Page
 
                 // Style 103 reads dd/mm/yyyy. Rows are sorted newest first by the second, I_F, to
                 // and first exam dates, so row 0 is the latest exam period.
-                string value11 = "select Firstexamdate,Fexamdateto,Condn,secondexamdate,I_Fexamdate,Exam_Year,CONVERT(datetime,secondexamdate,103),CONVERT(datetime,I_fexamdate,103),CONVERT(datetime,Fexamdateto,103),Exam_Month from Exam_type where CollegeCode = '" + ddlcollege.SelectedValue.ToString().Replace("'", "''") + "' and batchfrom = '1900' and degreecode= '1' order by (CONVERT(datetime,secondexamdate,103)) DESC, (CONVERT(datetime,I_fexamdate,103)) DESC, (CONVERT(datetime,Fexamdateto,103)) DESC, (CONVERT(datetime,Firstexamdate,103)) DESC";
-                DataSet dsquery = d2.select_method_wo_parameter(value11, "Text");
+                string examquery = "select Firstexamdate,Fexamdateto,Condn,secondexamdate,I_Fexamdate,Exam_Year,CONVERT(datetime,secondexamdate,103),CONVERT(datetime,I_fexamdate,103),CONVERT(datetime,Fexamdateto,103),Exam_Month from Exam_type where CollegeCode = '" + ddlcollege.SelectedValue.Replace("'", "''") + "' and batchfrom = '1900' and degreecode= '1' order by (CONVERT(datetime,secondexamdate,103)) DESC, (CONVERT(datetime,I_fexamdate,103)) DESC, (CONVERT(datetime,Fexamdateto,103)) DESC, (CONVERT(datetime,Firstexamdate,103)) DESC";
+                DataSet dsquery = d2.select_method_wo_parameter(examquery, "Text");
 
 
                 for (int rows = 0; rows < dsquery.Tables[0].Rows.Count; rows++)
                 {
-                    int coulmns = 0;
-                    DateTime excurdateto = Convert.ToDateTime(dsquery.Tables[0].Rows[rows][coulmns].ToString());
-                    DateTime excurfromdate = Convert.ToDateTime(dsquery.Tables[0].Rows[rows][coulmns + 1].ToString());
+                    DateTime excurdateto = Convert.ToDateTime(dsquery.Tables[0].Rows[rows][0].ToString());
+                    DateTime excurfromdate = Convert.ToDateTime(dsquery.Tables[0].Rows[rows][1].ToString());
 
                     DateTime excurdate2 = Convert.ToDateTime(dsquery.Tables[0].Rows[rows][3].ToString());
-                    DateTime excurfromdate2 = Convert.ToDateTime(dsquery.Tables[0].Rows[rows][coulmns + 4].ToString());
+                    DateTime excurfromdate2 = Convert.ToDateTime(dsquery.Tables[0].Rows[rows][4].ToString());
 
                     DateTime excurdate3 = Convert.ToDateTime(dsquery.Tables[0].Rows[rows][8].ToString());
                     DateTime excurfromdate3 = Convert.ToDateTime(dsquery.Tables[0].Rows[rows][7].ToString());
@@ -653,7 +650,7 @@ public partial class examstaffmaster : System.Web.UI.Page
             {
                 if (cblexam.Items[i].Selected == true)
                 {
-                    string value = cblexam.Items[i].Value.ToString();
+                    string value = cblexam.Items[i].Value;
                     int firstdt = value.IndexOf(",");
                     int lastdt = value.LastIndexOf(",");
                     // Takes the text between the first and last comma. Example: "a,12-03-2024,x"
@@ -662,7 +659,7 @@ public partial class examstaffmaster : System.Web.UI.Page
                     string[] dateval = datevalue.Split(',');
                     string[] newval = dateval[0].Split('-');
 
-                    name = cblexam.Items[i].Text.ToString();
+                    name = cblexam.Items[i].Text;
                     txtexam.Text = name;
                     fromtodate(name);
                 }
@@ -723,20 +720,20 @@ public partial class examstaffmaster : System.Web.UI.Page
                 }
                 // The loop bound is cblfromexp's count while indexing cbltoexp, so both lists must
                 // be the same length.
-                for (int ij11 = 0; ij11 < cblfromexp.Items.Count; ij11++)
+                for (int ij = 0; ij < cblfromexp.Items.Count; ij++)
                 {
-                    if (cbltoexp.Items[ij11].Selected == true)
+                    if (cbltoexp.Items[ij].Selected == true)
                     {
                         lbltoexp.Text = "";
                         cbltoexp_SelectedIndexChanged(cbltoexp, EventArgs.Empty);
                         if (expto == "")
                         {
-                            expto = cbltoexp.Items[ij11].Text.ToString();
+                            expto = cbltoexp.Items[ij].Text;
                         }
                         else
                         {
                             clear();
-                            expto = expto + "," + cbltoexp.Items[ij11].Text.ToString();
+                            expto = expto + "," + cbltoexp.Items[ij].Text;
                         }
                     }
                 }
@@ -746,7 +743,7 @@ public partial class examstaffmaster : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            d2.WriteErrorLog(ex.ToString(), ex.StackTrace.ToString());
+            d2.WriteErrorLog(ex.ToString(), ex.StackTrace);
         }
     }
 

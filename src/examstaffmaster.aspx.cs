@@ -72,7 +72,7 @@ public partial class examstaffmaster : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            d2.WriteErrorLog(ex.ToString(), ex.StackTrace.ToString());
+            d2.WriteErrorLog(ex.ToString(), ex.StackTrace);
         }
     }
 
@@ -105,8 +105,8 @@ public partial class examstaffmaster : System.Web.UI.Page
         }
         else
         {
-            college_code = Request.QueryString["College_Code"].ToString();
-            Session["collegecode"] = Request.QueryString["College_Code"].ToString();
+            college_code = Request.QueryString["College_Code"];
+            Session["collegecode"] = Request.QueryString["College_Code"];
         }
     }
 
@@ -132,9 +132,9 @@ public partial class examstaffmaster : System.Web.UI.Page
     //Exam Date change: the sessions of the chosen date
     protected void examdate_selectedindexchange(object sender, EventArgs e)
     {
-        ViewState["date"] = Convert.ToString(ddldate.SelectedValue).Trim();
+        ViewState["date"] = ddldate.SelectedValue.Trim();
         DataSet dsd = new DataSet();
-        string qry = "select distinct Exam_Session from Exam_Time_Table where Exam_Date='" + Convert.ToString(ddldate.SelectedValue).Trim().Replace("'", "''") + "'";
+        string qry = "select distinct Exam_Session from Exam_Time_Table where Exam_Date='" + ddldate.SelectedValue.Trim().Replace("'", "''") + "'";
         dsd = d2.select_method_wo_parameter(qry, "text");
         if (dsd.Tables.Count > 0 && dsd.Tables[0].Rows.Count > 0)
         {
